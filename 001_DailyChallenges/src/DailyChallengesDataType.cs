@@ -1,6 +1,8 @@
 using Alrenix.CarMerger;
 using Sirenix.OdinInspector;
 using UnityEngine;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace DailyChallenges
 {
@@ -20,6 +22,8 @@ namespace DailyChallenges
 	    [FoldoutGroup("$FullNameString")]
 	    [HideLabel]
 		public GeneralRewardData generalRewardData;
+
+		public string FullNameString => goal + ": " + rewardTitle;
 	}
 
 	[System.Serializable]
@@ -31,6 +35,8 @@ namespace DailyChallenges
 		public ChallengeData.ConditionType condition;
 
 		public float conditionValue;
+
+		public IEnumerable<string> GetChallengeTypes() => ChallengeData.GetChallengeTypes();
 	}
 
 	[System.Serializable]
@@ -51,6 +57,10 @@ namespace DailyChallenges
 		public ChallengeData.ModifierType variableGoalModifierType;
 		[ShowIf("UseModifier", true)]
 		public float variableModifier;
+
+		public bool UseVariableGoal => goalType == ChallengeData.GoalType.Variable;
+		public bool UseModifier => UseVariableGoal && variableGoalModifierType != ChallengeData.ModifierType.None;
+		public IEnumerable<string> GetChallengeTypes() => ChallengeData.GetChallengeTypes();
 	}
 
 	public class CurrencyReward : RewardCustomValue
@@ -92,5 +102,31 @@ namespace DailyChallenges
 		{
 			return GameController.Instance.HighestCarLevelUnlock;
 		}
+	}
+
+	public class ChallengeData
+	{
+		public enum ConditionType { Equal, Greater, Less }
+		public enum GoalType { Static, Variable }
+		public enum ModifierType { None, Add, Multiply }
+
+		public static IEnumerable<string> GetChallengeTypes() => typeof(ChallengeCustomValue).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(ChallengeCustomValue))).Select(t => t.Name);
+	}
+
+	[System.Serializable]
+	public class GeneralRewardData
+	{
+		public RewardCustomValue reward;
+		public double amount;
+	}
+
+	public abstract class RewardCustomValue : MonoBehaviour
+	{
+		public abstract void GrantReward(double amount);
+	}
+
+	public abstract class ChallengeCustomValue : MonoBehaviour
+	{
+		public abstract float GetValue();
 	}
 }
